@@ -31,6 +31,10 @@ namespace Freelancer_Tutorial_Text_Editor
 
         [AccessedThroughProperty("Button1")]
         private Button _Button1;
+        [AccessedThroughProperty("Button2")]
+        private Button _Button2;
+        [AccessedThroughProperty("Button3")]
+        private Button _Button3;
         [AccessedThroughProperty("RichTextBox1")]
         private RichTextBox _RichTextBox1;
 
@@ -41,6 +45,8 @@ namespace Freelancer_Tutorial_Text_Editor
         private void InitializeComponent()
         {
             this.Button1 = new System.Windows.Forms.Button();
+            this.Button2 = new System.Windows.Forms.Button();
+            this.Button3 = new System.Windows.Forms.Button();
             this.RichTextBox1 = new System.Windows.Forms.RichTextBox();
             this.SuspendLayout();
             // 
@@ -52,6 +58,24 @@ namespace Freelancer_Tutorial_Text_Editor
             this.Button1.TabIndex = 0;
             this.Button1.Text = "Load JSON File";
             this.Button1.UseVisualStyleBackColor = true;
+            // 
+            // Button2
+            // 
+            this.Button2.Location = new System.Drawing.Point(115, 2);
+            this.Button2.Name = "Button2";
+            this.Button2.Size = new System.Drawing.Size(107, 24);
+            this.Button2.TabIndex = 1;
+            this.Button2.Text = "Save JSON File";
+            this.Button2.UseVisualStyleBackColor = true;
+            // 
+            // Button3
+            // 
+            this.Button3.Location = new System.Drawing.Point(228, 2);
+            this.Button3.Name = "Button3";
+            this.Button3.Size = new System.Drawing.Size(107, 24);
+            this.Button3.TabIndex = 2;
+            this.Button3.Text = "Save As Text File";
+            this.Button3.UseVisualStyleBackColor = true;
             // 
             // RichTextBox1
             // 
@@ -70,6 +94,8 @@ namespace Freelancer_Tutorial_Text_Editor
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(755, 453);
             this.Controls.Add(this.RichTextBox1);
+            this.Controls.Add(this.Button3);
+            this.Controls.Add(this.Button2);
             this.Controls.Add(this.Button1);
             this.MaximumSize = new System.Drawing.Size(771, 492);
             this.MinimumSize = new System.Drawing.Size(771, 492);
@@ -95,6 +121,48 @@ namespace Freelancer_Tutorial_Text_Editor
                     value_2.Click -= value_1;
                 this._Button1 = value;
                 value_2 = this._Button1;
+                if (value_2 is object)
+                    value_2.Click += value_1;
+            }
+        }
+
+        internal virtual Button Button2
+        {
+            get
+            {
+                return this._Button2;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler value_1 = Button2_Click;
+                var value_2 = this._Button2;
+                if (value_2 is object)
+                    value_2.Click -= value_1;
+                this._Button2 = value;
+                value_2 = this._Button2;
+                if (value_2 is object)
+                    value_2.Click += value_1;
+            }
+        }
+
+        internal virtual Button Button3
+        {
+            get
+            {
+                return this._Button3;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler value_1 = Button3_Click;
+                var value_2 = this._Button3;
+                if (value_2 is object)
+                    value_2.Click -= value_1;
+                this._Button3 = value;
+                value_2 = this._Button3;
                 if (value_2 is object)
                     value_2.Click += value_1;
             }

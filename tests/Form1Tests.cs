@@ -122,5 +122,45 @@ namespace Freelancer_Tutorial_Text_Editor.Tests
             Assert.Equal("No file selected.", message);
             Assert.Equal("kept", form.RichTextBox1.Text);
         }
+
+        [Fact]
+        public void SaveJsonFile_WritesTheViewBackToTheLoadedFile()
+        {
+            string json = WriteFile("data.json", "{ \"name\": \"value\" }");
+            Form1 form = ShowForm1();
+            Click(form.Button1, Choose(json));
+            File.WriteAllText(json, "changed on disk");
+            Click(form.Button2);
+            Assert.Equal("{ \"name\": \"value\" }", File.ReadAllText(json));
+        }
+
+        [Fact]
+        public void SaveJsonFile_WithNothingLoaded_WritesNothing()
+        {
+            Form1 form = ShowForm1();
+            form.RichTextBox1.Text = "not loaded";
+            Click(form.Button2);
+            Assert.Empty(Directory.GetFiles(dir));
+        }
+
+        [Fact]
+        public void SaveAsTextFile_WritesTheViewToTheChosenFile()
+        {
+            string json = WriteFile("data.json", "{ \"name\": \"value\" }");
+            string text = Path.Combine(dir, "data.txt");
+            Form1 form = ShowForm1();
+            Click(form.Button1, Choose(json));
+            Click(form.Button3, Choose(text));
+            Assert.Equal("{ \"name\": \"value\" }", File.ReadAllText(text));
+        }
+
+        [Fact]
+        public void SaveAsTextFile_Cancelled_WritesNothing()
+        {
+            Form1 form = ShowForm1();
+            form.RichTextBox1.Text = "not saved";
+            Click(form.Button3, Cancel);
+            Assert.Empty(Directory.GetFiles(dir));
+        }
     }
 }
