@@ -34,9 +34,9 @@ namespace Freelancer_Tutorial_Text_Editor
         {
             if ((path ?? "") != "")
             {
-                using (StreamWriter sr = new StreamWriter(path))
+                using (StreamWriter writer = new StreamWriter(path))
                 {
-                    sr.Write(RichTextBox1.Text);
+                    writer.Write(RichTextBox1.Text);
                 }
             }
         }
