@@ -115,14 +115,14 @@ namespace Freelancer_Tutorial_Text_Editor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_1 = Button1_Click;
-                var value_2 = this._Button1;
-                if (value_2 is object)
-                    value_2.Click -= value_1;
+                EventHandler handler = Button1_Click;
+                var button = this._Button1;
+                if (button is object)
+                    button.Click -= handler;
                 this._Button1 = value;
-                value_2 = this._Button1;
-                if (value_2 is object)
-                    value_2.Click += value_1;
+                button = this._Button1;
+                if (button is object)
+                    button.Click += handler;
             }
         }
 
@@ -136,14 +136,14 @@ namespace Freelancer_Tutorial_Text_Editor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_1 = Button2_Click;
-                var value_2 = this._Button2;
-                if (value_2 is object)
-                    value_2.Click -= value_1;
+                EventHandler handler = Button2_Click;
+                var button = this._Button2;
+                if (button is object)
+                    button.Click -= handler;
                 this._Button2 = value;
-                value_2 = this._Button2;
-                if (value_2 is object)
-                    value_2.Click += value_1;
+                button = this._Button2;
+                if (button is object)
+                    button.Click += handler;
             }
         }
 
@@ -157,14 +157,14 @@ namespace Freelancer_Tutorial_Text_Editor
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_1 = Button3_Click;
-                var value_2 = this._Button3;
-                if (value_2 is object)
-                    value_2.Click -= value_1;
+                EventHandler handler = Button3_Click;
+                var button = this._Button3;
+                if (button is object)
+                    button.Click -= handler;
                 this._Button3 = value;
-                value_2 = this._Button3;
-                if (value_2 is object)
-                    value_2.Click += value_1;
+                button = this._Button3;
+                if (button is object)
+                    button.Click += handler;
             }
         }
 
